@@ -336,6 +336,16 @@ namespace PcPhotoFrame
         }
 
         /// <summary>
+        /// アプリケーションのメイン エントリ ポイント
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Init();
+            Application.Run(new frmMain());
+        }
+
+        /// <summary>
         /// アプリケーションコンフィグの初期化
         /// </summary>
         public static void Init()

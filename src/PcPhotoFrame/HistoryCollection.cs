@@ -74,9 +74,9 @@ namespace PcPhotoFrame
         /// </summary>
         public void Init()
         {
-            // This reallocates the buffer but does not reset the index. After MaxCount shrinks,
-            // the index can exceed the new size until AddItem wraps it.
+            // The index restarts with the buffer, so it never exceeds a smaller MaxCount.
             m_astrHistory = new string[m_nMaxCount];
+            m_nCurrentIndex = 0;
         }
 
         /// <summary>
@@ -131,17 +131,16 @@ namespace PcPhotoFrame
         /// <param name="strItem">追加するデータ</param>
         public void AddItem(string strItem)
         {
-            // The buffer is circular. With MaxCount 3, a fourth AddItem overwrites slot 0, the
-            // oldest entry.
+            // The buffer is circular: the index moves on first, wrapping at MaxCount, so a new item
+            // overwrites the oldest one once the buffer is full. Current then reads the item just
+            // added and Prev the one before it.
+            m_nCurrentIndex++;
             if (m_nCurrentIndex >= m_nMaxCount)
             {
                 m_nCurrentIndex = 0;
             }
-                
+
             m_astrHistory[m_nCurrentIndex] = strItem;
-            // After adding, the index points one past the newest item, so Current then reads the
-            // next slot to be written, not the item just added.
-            m_nCurrentIndex++;
         }
 
         #endregion

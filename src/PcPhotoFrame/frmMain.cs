@@ -120,6 +120,8 @@ namespace PcPhotoFrame
             //最前面表示
             this.TopMost = App.TopMost;
             this.TopmostToolStripMenuItem.Checked = App.TopMost;
+            this.PanelStripMenuItem.Checked = App.UsePanel;
+            this.FavoriteListStripMenuItem.Checked = App.EnableFavoriteList;
 
             //スライド感覚
             tm.Interval = App.SlideSecond * 1000;
@@ -449,7 +451,12 @@ namespace PcPhotoFrame
         {
             // Setting SelectedItem in code, as the load and add handlers do, also raises this
             // event. When the album is already the current one, it is not reloaded here, because
-            // the caller loads it itself.
+            // the caller loads it itself. Mono also raises it with no selected item when the album
+            // set in code is not in the list; that change is left alone.
+            if (AlbumStripComboBox.SelectedItem == null)
+            {
+                return;
+            }
             if (App.LastAlbum == AlbumStripComboBox.SelectedItem.ToString())
             {
                 this.cms.Close();
@@ -459,6 +466,7 @@ namespace PcPhotoFrame
             App.LoadPictureFile(App.LastAlbum);
             if (App.PictureData.Rows.Count > 0)
             {
+                StartToolStripMenuItem.Checked = true;
                 tm.Start();
             }
             this.cms.Close();
@@ -768,7 +776,7 @@ namespace PcPhotoFrame
 
         private void PictureInfoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (m_strCurrentFile == string.Empty)
+            if (m_strCurrentFile == null)
             {
                 return;
             }
