@@ -562,6 +562,13 @@ namespace PcPhotoFrame
                 // アルバム一覧ファイルの「アルバム名」ノード取得
                 XmlNode objAlbumNode = objAlbumXmlDoc[AppConst.XML_NODE_ALBUM_LIST][strAlbumName];
 
+                // An album that has been deleted from the list is treated as empty, like a missing
+                // album list.
+                if (objAlbumNode == null)
+                {
+                    return;
+                }
+
                 // 写真リストファイルのノード取得
                 XmlNodeList objNodeFiles = objAlbumNode.ChildNodes;
 

@@ -7,6 +7,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using PcPhotoFrame;
 using Xunit;
 
@@ -37,6 +38,8 @@ namespace PcPhotoFrame.Tests
             }
             App.WriteAppConfig(sd);
             Restart();
+            // 新しい作業フォルダには AlbumList.xml が無いので、前のテストの画像が空になる。
+            App.LoadPictureFile(string.Empty);
             return strFolder;
         }
 
@@ -90,6 +93,37 @@ namespace PcPhotoFrame.Tests
                 lstPath.Add(strPath);
             }
             return lstPath.ToArray();
+        }
+
+        /// <summary>
+        /// 写真リストフォルダに、一つのフォルダの画像を持つ写真リストを書く
+        /// </summary>
+        public static void MakePictureList(string strList, params string[] astrPicture)
+        {
+            XElement xFolder = new XElement("Folder", new XAttribute("Path", "pictures"));
+            foreach (string strPicture in astrPicture)
+            {
+                xFolder.Add(new XElement("File", strPicture));
+            }
+            Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, App.PictureFolderName));
+            new XElement("FolderList", xFolder).Save(
+                Path.Combine(Environment.CurrentDirectory, App.PictureFolderName, strList));
+        }
+
+        /// <summary>
+        /// AlbumList.xml に写真リストからなるアルバムを追加する
+        /// </summary>
+        public static void MakeAlbum(string strAlbum, params string[] astrList)
+        {
+            string strPath = Path.Combine(Environment.CurrentDirectory, "AlbumList.xml");
+            XElement xAlbums = File.Exists(strPath) ? XElement.Load(strPath) : new XElement("AlbumList");
+            XElement xAlbum = new XElement(strAlbum);
+            foreach (string strList in astrList)
+            {
+                xAlbum.Add(new XElement("PictureList", strList));
+            }
+            xAlbums.Add(xAlbum);
+            xAlbums.Save(strPath);
         }
 
         /// <summary>
