@@ -77,7 +77,9 @@ namespace PcPhotoFrame
         {
             // MouseWheel, MouseMove and MouseDown are hooked here rather than in
             // InitializeComponent, so these three handlers only run once the form has loaded.
-            pic.MouseWheel += new MouseEventHandler(pic_MouseWheel);
+            // The wheel is taken from the form: it goes to the focused form (pic_MouseEnter gives
+            // it the focus), and a wheel over the picture is passed on to it.
+            this.MouseWheel += new MouseEventHandler(pic_MouseWheel);
             pic.MouseMove += new MouseEventHandler(pic_MouseMove);
             pic.MouseDown += new MouseEventHandler(pic_MouseDown);
 

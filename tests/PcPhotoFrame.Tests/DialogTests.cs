@@ -94,7 +94,7 @@ namespace PcPhotoFrame.Tests
 
             using (frmMain frm = StartFrame())
             {
-                Call(frm, "pic_MouseWheel", null, new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
+                Click(frm, "lblNext_Click");
                 Call(frm, "pic_MouseClick", null, new MouseEventArgs(MouseButtons.Middle, 1, 0, 0, 0));
 
                 frmPictureInfo info = Get<frmPictureInfo>(frm, "m_frmPictureInfo");

@@ -70,14 +70,14 @@ namespace PcPhotoFrame.Tests
             using (frmMain frm = StartFrame())
             {
                 MouseEventArgs down = new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120);
-                Call(frm, "pic_MouseWheel", null, down);
+                Call(frm, "OnMouseWheel", down);
                 string strFirst = Get<string>(frm, "m_strCurrentFile");
                 while (Get<string>(frm, "m_strCurrentFile") == strFirst)
                 {
-                    Call(frm, "pic_MouseWheel", null, down);
+                    Call(frm, "OnMouseWheel", down);
                 }
 
-                Call(frm, "pic_MouseWheel", null, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+                Call(frm, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
 
                 Assert.Equal(strFirst, Get<string>(frm, "m_strCurrentFile"));
                 Assert.NotNull(Get<PictureBox>(frm, "pic").Image);

@@ -28,7 +28,7 @@ namespace PcPhotoFrame.Tests
             string strFolder = Path.Combine(Path.GetTempPath(), "PcPhotoFrameTest", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(strFolder);
             Environment.CurrentDirectory = strFolder;
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PcPhotoFrame.exe.config"),
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PcPhotoFrame.App.config"),
                 Path.Combine(strFolder, "PcPhotoFrame.exe.config"));
 
             StringDictionary sd = new StringDictionary();
