@@ -63,12 +63,11 @@ namespace PcPhotoFrame
                     lstFiles.AddRange(Directory.GetFiles(strFolder, astrPattern[i], SearchOption.AllDirectories));
                 }
             }
-            string[] strFiles = lstFiles.ToArray();
-            Array.Sort(strFiles);
+            lstFiles.Sort();
 
             XmlElement xEleFolder = xDoc.CreateElement(AppConst.XML_NODE_PICTURE_LIST_FOLDER);
             xEleFolder.SetAttribute(AppConst.XML_NODE_PROPERTY_PICTURE_LIST_PATH, strFolder);
-            foreach (string strFile in strFiles)
+            foreach (string strFile in lstFiles)
             {
                 XmlElement xEleFile = xDoc.CreateElement(AppConst.XML_NODE_PICTURE_LIST_FILE);
                 xEleFile.InnerText = strFile;
