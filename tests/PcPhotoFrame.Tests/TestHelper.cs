@@ -131,7 +131,7 @@ namespace PcPhotoFrame.Tests
         /// </summary>
         public static frmMain StartFrame()
         {
-            using (Answerer answer = Answerer.Messages("OK"))
+            using (Answerer.Messages("OK"))
             {
                 frmMain frm = new frmMain();
                 frm.Show();
