@@ -341,6 +341,9 @@ namespace PcPhotoFrame
         [STAThread]
         static void Main()
         {
+            // 構成ファイル・アルバム一覧・写真リストは作業フォルダから読み書きするので、
+            // ショートカットなど他のフォルダから起動されてもプログラムのフォルダで動かす。
+            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Init();
             Application.Run(new frmMain());
         }

@@ -78,9 +78,8 @@ namespace PcPhotoFrame
                 //XMLファイルなのでルート要素から記述
                 writer.WriteStartDocument(true);
                 writer.WriteStartElement("AlbumList");
-                // The album name typed by the user becomes an XML element name. A name with
-                // spaces, or one that starts with a digit, cannot be written as an element name
-                // and the writer throws.
+                // The album name typed by the user becomes an XML element name.
+                // btnSaveAlbum_Click refuses a name that cannot be one.
                 writer.WriteStartElement(txtNmAlbum.Text);
 
                 //Pathをセットしていく
@@ -196,66 +195,77 @@ namespace PcPhotoFrame
             XmlTextWriter writer = new XmlTextWriter(strPath, Encoding.UTF8);
             writer.Formatting = Formatting.Indented;
 
-            //XMLファイルなのでルート要素から記述
-            writer.WriteStartDocument(true);
-            writer.WriteStartElement("FolderList");
-
-            for (int i=0; i < clbFolder.Items.Count; i++)
+            try
             {
-                if (Directory.Exists(clbFolder.Items[i].ToString()))
+                //XMLファイルなのでルート要素から記述
+                writer.WriteStartDocument(true);
+                writer.WriteStartElement("FolderList");
+
+                for (int i=0; i < clbFolder.Items.Count; i++)
                 {
-                    writer.WriteStartElement("Folder");
-                    writer.WriteAttributeString("Path", clbFolder.Items[i].ToString());
-
-                    string[] strFilesInJpg = new string[0];
-                    string[] strFilesInBmp = new string[0];
-                    string[] strFilesInGif = new string[0];
-                    string[] strFilesInPng = new string[0];
-
-                    if (chkJpg.Checked)
+                    if (Directory.Exists(clbFolder.Items[i].ToString()))
                     {
-                        strFilesInJpg = Directory.GetFiles(clbFolder.Items[i].ToString(), "*.jpg", System.IO.SearchOption.AllDirectories);
-                    }
-                    if (chkBmp.Checked)
-                    {
-                        strFilesInBmp = Directory.GetFiles(clbFolder.Items[i].ToString(), "*.bmp", System.IO.SearchOption.AllDirectories);
-                    }
-                    if (chkGif.Checked)
-                    {
-                        strFilesInGif = Directory.GetFiles(clbFolder.Items[i].ToString(), "*.gif", System.IO.SearchOption.AllDirectories);
-                    }
-                    if (chkPng.Checked)
-                    {
-                        strFilesInPng = Directory.GetFiles(clbFolder.Items[i].ToString(), "*.png", System.IO.SearchOption.AllDirectories);
-                    }
-                    // The per-type arrays are joined into one array in a fixed order: jpg, bmp,
-                    // gif, then png. Each type is copied in at the offset equal to the total
-                    // length of the arrays before it. Types whose box is unchecked stay empty and
-                    // take up no slots.
-                    string[] strFiles = new string[strFilesInJpg.Length + strFilesInBmp.Length + strFilesInGif.Length + strFilesInPng.Length];
-                    strFilesInJpg.CopyTo(strFiles, 0);
-                    strFilesInBmp.CopyTo(strFiles, strFilesInJpg.Length);
-                    strFilesInGif.CopyTo(strFiles, strFilesInJpg.Length + strFilesInBmp.Length);
-                    strFilesInPng.CopyTo(strFiles, strFilesInJpg.Length + strFilesInBmp.Length + strFilesInGif.Length);
+                        writer.WriteStartElement("Folder");
+                        writer.WriteAttributeString("Path", clbFolder.Items[i].ToString());
 
-                    // The sort is an ordinal-culture sort over full paths, so files from different
-                    // types and subfolders end up interleaved by path instead of grouped by
-                    // extension.
-                    Array.Sort(strFiles);
+                        string[] strFilesInJpg = new string[0];
+                        string[] strFilesInBmp = new string[0];
+                        string[] strFilesInGif = new string[0];
+                        string[] strFilesInPng = new string[0];
 
-                    for (int j = 0; j < strFiles.Length; j++)
-                    {
-                            writer.WriteElementString("File", strFiles[j]);
+                        if (chkJpg.Checked)
+                        {
+                            strFilesInJpg = Directory.GetFiles(clbFolder.Items[i].ToString(), "*.jpg", System.IO.SearchOption.AllDirectories);
+                        }
+                        if (chkBmp.Checked)
+                        {
+                            strFilesInBmp = Directory.GetFiles(clbFolder.Items[i].ToString(), "*.bmp", System.IO.SearchOption.AllDirectories);
+                        }
+                        if (chkGif.Checked)
+                        {
+                            strFilesInGif = Directory.GetFiles(clbFolder.Items[i].ToString(), "*.gif", System.IO.SearchOption.AllDirectories);
+                        }
+                        if (chkPng.Checked)
+                        {
+                            strFilesInPng = Directory.GetFiles(clbFolder.Items[i].ToString(), "*.png", System.IO.SearchOption.AllDirectories);
+                        }
+                        // The per-type arrays are joined into one array in a fixed order: jpg, bmp,
+                        // gif, then png. Each type is copied in at the offset equal to the total
+                        // length of the arrays before it. Types whose box is unchecked stay empty and
+                        // take up no slots.
+                        string[] strFiles = new string[strFilesInJpg.Length + strFilesInBmp.Length + strFilesInGif.Length + strFilesInPng.Length];
+                        strFilesInJpg.CopyTo(strFiles, 0);
+                        strFilesInBmp.CopyTo(strFiles, strFilesInJpg.Length);
+                        strFilesInGif.CopyTo(strFiles, strFilesInJpg.Length + strFilesInBmp.Length);
+                        strFilesInPng.CopyTo(strFiles, strFilesInJpg.Length + strFilesInBmp.Length + strFilesInGif.Length);
+
+                        // The sort is an ordinal-culture sort over full paths, so files from different
+                        // types and subfolders end up interleaved by path instead of grouped by
+                        // extension.
+                        Array.Sort(strFiles);
+
+                        for (int j = 0; j < strFiles.Length; j++)
+                        {
+                                writer.WriteElementString("File", strFiles[j]);
+                        }
+
+                        writer.WriteEndElement();
+                        progress.Increment(iIncrement);
+                        progress.Update();
+                        Application.DoEvents();
                     }
-
-                    writer.WriteEndElement();
-                    progress.Increment(iIncrement);
-                    progress.Update();
-                    Application.DoEvents();
                 }
-            }
 
-            writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+            catch (Exception ex)
+            {
+                // 書きかけの写真リストは閉じて削除し、保存できなかったことを知らせる。
+                writer.Close();
+                File.Delete(strPath);
+                MessageBox.Show("写真リストの保存に失敗しました。" + Environment.NewLine + ex.Message);
+                return;
+            }
 
             if (progress.Value != progress.Maximum)
             {
@@ -344,9 +354,8 @@ namespace PcPhotoFrame
 
                         foreach (XmlNode xNode in list2)
                         {
-                            // FindString matches by prefix and ignores case. A stored name can
-                            // therefore tick the first list entry that merely begins with it.
-                            int index = lst.FindString(xNode.InnerText);
+                            // Only the list entry with exactly the stored name is ticked.
+                            int index = lst.Items.IndexOf(xNode.InnerText);
 
                             if (index > -1)
                             {
@@ -449,11 +458,11 @@ namespace PcPhotoFrame
                 MessageBox.Show("アルバムに含める写真リストを選択してください。");
                 return;
             }
-            // An empty name is refused here because the name becomes an element name in
-            // SaveAlbumList.
-            if (txtNmAlbum.Text == string.Empty)
+            // An empty name, or one that is no XML element name (a space, a colon, a leading
+            // digit), is refused here because the name becomes an element name in SaveAlbumList.
+            if (!XmlReader.IsName(txtNmAlbum.Text) || txtNmAlbum.Text.Contains(":"))
             {
-                MessageBox.Show("アルバム名を入力してください。");
+                MessageBox.Show("アルバム名を入力してください。" + Environment.NewLine + "空白や記号を含む名前、数字で始まる名前は使えません。");
                 txtNmAlbum.Focus();
                 return;
             }

@@ -131,7 +131,7 @@ namespace PcPhotoFrame.Tests
         }
 
         [Fact]
-        public void AnEmptyNameIsRefusedAndWritesNothing()
+        public void AnEmptyOrUnusableNameIsRefusedAndWritesNothing()
         {
             string strWork = NewWorkFolder();
             MakePictures(Path.Combine(strWork, "one"), "a.jpg");
@@ -143,6 +143,8 @@ namespace PcPhotoFrame.Tests
                 Answered(frm, "btnSave_Click", "OK");
                 Check(Get<CheckedListBox>(frm, "clbAlbumPicture"), "one.xml");
                 Answered(frm, "btnSaveAlbum_Click", "OK");
+                Get<TextBox>(frm, "txtNmAlbum").Text = "my album";
+                Answered(frm, "btnSaveAlbum_Click", "OK", "OK", "OK");
             }
 
             Assert.Equal(new[] { "one.xml" }, Directory.GetFiles("PictureList").Select(Path.GetFileName));

@@ -1,5 +1,9 @@
 using System;
+using System.Data;
 using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static PcPhotoFrame.Tests.TestHelper;
@@ -31,6 +35,35 @@ namespace PcPhotoFrame.Tests
                 Assert.True(Get<ToolStripMenuItem>(frm, "StretchImageStripMenuItem").Checked);
                 Assert.False(Get<ToolStripMenuItem>(frm, "ZoomToolStripMenuItem").Checked);
                 Assert.Equal(3000, Get<Timer>(frm, "tm").Interval);
+            }
+        }
+
+        [Fact]
+        public void StartedFromAnotherFolderItReadsTheAlbumsInItsOwnFolder()
+        {
+            string strOther = NewWorkFolder("LastAlbum", "album");
+            string strProgram = AppDomain.CurrentDomain.BaseDirectory;
+            string[] astrPicture = MakePictures(Path.Combine(strOther, "pictures"), "a.jpg");
+            Environment.CurrentDirectory = strProgram;
+            try
+            {
+                MakePictureList("start.xml", astrPicture);
+                MakeAlbum("album", "start.xml");
+
+                // ショートカットなどで、プログラムのフォルダ以外から起動する
+                Environment.CurrentDirectory = strOther;
+                using (Answerer.Messages("OK"))
+                using (Answerer.Dialog<frmMain>(frm => frm.Close()))
+                {
+                    typeof(App).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+                }
+
+                Assert.Equal(astrPicture, App.PictureData.Rows.Cast<DataRow>().Select(r => (string)r["path"]));
+            }
+            finally
+            {
+                File.Delete(Path.Combine(strProgram, "AlbumList.xml"));
+                Directory.Delete(Path.Combine(strProgram, "PictureList"), true);
             }
         }
 

@@ -35,6 +35,7 @@ namespace PcPhotoFrame.Tests
             h.AddItem("a");
             h.AddItem("b");
             h.AddItem("c");
+            Assert.Equal("c", h.GetItem(HistoryCollection.eItemMode.Current));
             h.AddItem("d");
 
             Assert.Equal("c", Prev(h));
