@@ -366,12 +366,12 @@ namespace PcPhotoFrame
             m_strLastAlbum = ConfigurationSettings.AppSettings["LastAlbum"];
 
             // お気に入りリスト
-            bool bFEnableFavoriteList = false;
+            bool bEnableFavoriteList = false;
             // bool.TryParse accepts only "True" or "False" in any letter case, with surrounding
             // white space allowed; anything else, including a missing key, gives false.
-            if (bool.TryParse(ConfigurationSettings.AppSettings["EnableFavoriteList"], out bFEnableFavoriteList))
+            if (bool.TryParse(ConfigurationSettings.AppSettings["EnableFavoriteList"], out bEnableFavoriteList))
             {
-                EnableFavoriteList = bFEnableFavoriteList;
+                EnableFavoriteList = bEnableFavoriteList;
             }
             else
             {
@@ -496,7 +496,7 @@ namespace PcPhotoFrame
             objCurrentDocument.XmlResolver = null;
             objCurrentDocument.Load(strAppConfig);
 
-            // appSettins取得
+            // appSettings取得
             XmlNode objAppConfig = objCurrentDocument["configuration"]["appSettings"];
 
             // Key名取得
@@ -507,21 +507,21 @@ namespace PcPhotoFrame
             // silently dropped, never appended.
             int i;
             // 値置き換え
-            foreach (XmlNode objConifNode in objAppConfig)
+            foreach (XmlNode objConfigNode in objAppConfig)
             {
                 // Comments and other node types in appSettings are skipped by this name check.
-                if (objConifNode.Name == "add")
+                if (objConfigNode.Name == "add")
                 {
                     for (i = 0; i < strKey.Length; i++)
                     {
                         // Keys are matched case-insensitively, for example "slidesecond" updates
                         // "SlideSecond". An "add" element without a key or value attribute throws
                         // here.
-                        if (objConifNode.Attributes.GetNamedItem("key").Value.ToLower() == strKey[i].ToLower())
+                        if (objConfigNode.Attributes.GetNamedItem("key").Value.ToLower() == strKey[i].ToLower())
                         {
                             // The value is written back under the file's key spelling, so the
                             // casing of the key in the file is preserved.
-                            objConifNode.Attributes.GetNamedItem("value").Value = sdConf[strKey[i]];
+                            objConfigNode.Attributes.GetNamedItem("value").Value = sdConf[strKey[i]];
                             break;
                         }
                     }
@@ -652,7 +652,7 @@ namespace PcPhotoFrame
         /// <summary>
         /// 履歴件数
         /// </summary>
-        public const string APP_CONFIG_HISTORY_COUONT = "HistoryCount";
+        public const string APP_CONFIG_HISTORY_COUNT = "HistoryCount";
         /// <summary>
         /// 写真フレーム色（赤）
         /// </summary>
