@@ -30,7 +30,7 @@ namespace PcPhotoFrame
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmFolderSelect));
             this.clbFolder = new System.Windows.Forms.CheckedListBox();
-            this.gbExtention = new System.Windows.Forms.GroupBox();
+            this.gbExtension = new System.Windows.Forms.GroupBox();
             this.chkPng = new System.Windows.Forms.CheckBox();
             this.chkGif = new System.Windows.Forms.CheckBox();
             this.chkBmp = new System.Windows.Forms.CheckBox();
@@ -47,19 +47,19 @@ namespace PcPhotoFrame
             this.tpAlbum = new System.Windows.Forms.TabPage();
             this.btnSaveAlbum = new System.Windows.Forms.Button();
             this.clbAlbumPicture = new System.Windows.Forms.CheckedListBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblAlbumPicture = new System.Windows.Forms.Label();
             this.lblAlbumList = new System.Windows.Forms.Label();
             this.tpPicture = new System.Windows.Forms.TabPage();
             this.btnPictureDel = new System.Windows.Forms.Button();
-            this.label5 = new System.Windows.Forms.Label();
+            this.lblDragDrop = new System.Windows.Forms.Label();
             this.txtNmPictureList = new System.Windows.Forms.TextBox();
             this.lblFolder = new System.Windows.Forms.Label();
-            this.lblPicturePicture = new System.Windows.Forms.Label();
+            this.lblPictureList = new System.Windows.Forms.Label();
             this.lblNmPictureList = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnListDel = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.chkTopMost = new System.Windows.Forms.CheckBox();
-            this.gbExtention.SuspendLayout();
+            this.gbExtension.SuspendLayout();
             this.tab.SuspendLayout();
             this.tpAlbum.SuspendLayout();
             this.tpPicture.SuspendLayout();
@@ -78,18 +78,18 @@ namespace PcPhotoFrame
             this.clbFolder.DragDrop += new System.Windows.Forms.DragEventHandler(this.clbFolder_DragDrop);
             this.clbFolder.DragEnter += new System.Windows.Forms.DragEventHandler(this.clbFolder_DragEnter);
             // 
-            // gbExtention
+            // gbExtension
             // 
-            this.gbExtention.Controls.Add(this.chkPng);
-            this.gbExtention.Controls.Add(this.chkGif);
-            this.gbExtention.Controls.Add(this.chkBmp);
-            this.gbExtention.Controls.Add(this.chkJpg);
-            this.gbExtention.Location = new System.Drawing.Point(380, 419);
-            this.gbExtention.Name = "gbExtention";
-            this.gbExtention.Size = new System.Drawing.Size(204, 63);
-            this.gbExtention.TabIndex = 8;
-            this.gbExtention.TabStop = false;
-            this.gbExtention.Text = "対象ファイル";
+            this.gbExtension.Controls.Add(this.chkPng);
+            this.gbExtension.Controls.Add(this.chkGif);
+            this.gbExtension.Controls.Add(this.chkBmp);
+            this.gbExtension.Controls.Add(this.chkJpg);
+            this.gbExtension.Location = new System.Drawing.Point(380, 419);
+            this.gbExtension.Name = "gbExtension";
+            this.gbExtension.Size = new System.Drawing.Size(204, 63);
+            this.gbExtension.TabIndex = 8;
+            this.gbExtension.TabStop = false;
+            this.gbExtension.Text = "対象ファイル";
             // 
             // chkPng
             // 
@@ -228,7 +228,7 @@ namespace PcPhotoFrame
             this.tpAlbum.Controls.Add(this.btnAlbumDel);
             this.tpAlbum.Controls.Add(this.txtNmAlbum);
             this.tpAlbum.Controls.Add(this.lstAlbum);
-            this.tpAlbum.Controls.Add(this.label1);
+            this.tpAlbum.Controls.Add(this.lblAlbumPicture);
             this.tpAlbum.Controls.Add(this.lblAlbumList);
             this.tpAlbum.Controls.Add(this.lblNmAlbum);
             this.tpAlbum.Location = new System.Drawing.Point(4, 22);
@@ -259,14 +259,14 @@ namespace PcPhotoFrame
             this.clbAlbumPicture.Size = new System.Drawing.Size(376, 410);
             this.clbAlbumPicture.TabIndex = 8;
             // 
-            // label1
+            // lblAlbumPicture
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(378, 28);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(59, 12);
-            this.label1.TabIndex = 7;
-            this.label1.Text = "写真リスト：";
+            this.lblAlbumPicture.AutoSize = true;
+            this.lblAlbumPicture.Location = new System.Drawing.Point(378, 28);
+            this.lblAlbumPicture.Name = "lblAlbumPicture";
+            this.lblAlbumPicture.Size = new System.Drawing.Size(59, 12);
+            this.lblAlbumPicture.TabIndex = 7;
+            this.lblAlbumPicture.Text = "写真リスト：";
             // 
             // lblAlbumList
             // 
@@ -280,14 +280,14 @@ namespace PcPhotoFrame
             // tpPicture
             // 
             this.tpPicture.Controls.Add(this.btnPictureDel);
-            this.tpPicture.Controls.Add(this.label5);
+            this.tpPicture.Controls.Add(this.lblDragDrop);
             this.tpPicture.Controls.Add(this.txtNmPictureList);
             this.tpPicture.Controls.Add(this.lblFolder);
-            this.tpPicture.Controls.Add(this.lblPicturePicture);
+            this.tpPicture.Controls.Add(this.lblPictureList);
             this.tpPicture.Controls.Add(this.lblNmPictureList);
-            this.tpPicture.Controls.Add(this.button1);
+            this.tpPicture.Controls.Add(this.btnListDel);
             this.tpPicture.Controls.Add(this.btnListClear);
-            this.tpPicture.Controls.Add(this.gbExtention);
+            this.tpPicture.Controls.Add(this.gbExtension);
             this.tpPicture.Controls.Add(this.lstPicture);
             this.tpPicture.Controls.Add(this.btnSave);
             this.tpPicture.Controls.Add(this.clbFolder);
@@ -309,16 +309,16 @@ namespace PcPhotoFrame
             this.btnPictureDel.UseVisualStyleBackColor = true;
             this.btnPictureDel.Click += new System.EventHandler(this.btnPictureDel_Click);
             // 
-            // label5
+            // lblDragDrop
             // 
-            this.label5.AutoSize = true;
-            this.label5.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.label5.ForeColor = System.Drawing.Color.Red;
-            this.label5.Location = new System.Drawing.Point(458, 28);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(271, 12);
-            this.label5.TabIndex = 6;
-            this.label5.Text = "※ ここにフォルダをドラッグアンドドロップしてください。";
+            this.lblDragDrop.AutoSize = true;
+            this.lblDragDrop.Font = new System.Drawing.Font("MS UI Gothic", 9F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblDragDrop.ForeColor = System.Drawing.Color.Red;
+            this.lblDragDrop.Location = new System.Drawing.Point(458, 28);
+            this.lblDragDrop.Name = "lblDragDrop";
+            this.lblDragDrop.Size = new System.Drawing.Size(271, 12);
+            this.lblDragDrop.TabIndex = 6;
+            this.lblDragDrop.Text = "※ ここにフォルダをドラッグアンドドロップしてください。";
             // 
             // txtNmPictureList
             // 
@@ -337,14 +337,14 @@ namespace PcPhotoFrame
             this.lblFolder.TabIndex = 5;
             this.lblFolder.Text = "フォルダ：";
             // 
-            // lblPicturePicture
+            // lblPictureList
             // 
-            this.lblPicturePicture.AutoSize = true;
-            this.lblPicturePicture.Location = new System.Drawing.Point(9, 28);
-            this.lblPicturePicture.Name = "lblPicturePicture";
-            this.lblPicturePicture.Size = new System.Drawing.Size(106, 12);
-            this.lblPicturePicture.TabIndex = 2;
-            this.lblPicturePicture.Text = "作成済み写真リスト：";
+            this.lblPictureList.AutoSize = true;
+            this.lblPictureList.Location = new System.Drawing.Point(9, 28);
+            this.lblPictureList.Name = "lblPictureList";
+            this.lblPictureList.Size = new System.Drawing.Size(106, 12);
+            this.lblPictureList.TabIndex = 2;
+            this.lblPictureList.Text = "作成済み写真リスト：";
             // 
             // lblNmPictureList
             // 
@@ -355,15 +355,15 @@ namespace PcPhotoFrame
             this.lblNmPictureList.TabIndex = 0;
             this.lblNmPictureList.Text = "写真リスト名：";
             // 
-            // button1
+            // btnListDel
             // 
-            this.button1.Location = new System.Drawing.Point(600, 417);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "削除";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.btnListDel_Click);
+            this.btnListDel.Location = new System.Drawing.Point(600, 417);
+            this.btnListDel.Name = "btnListDel";
+            this.btnListDel.Size = new System.Drawing.Size(75, 23);
+            this.btnListDel.TabIndex = 9;
+            this.btnListDel.Text = "削除";
+            this.btnListDel.UseVisualStyleBackColor = true;
+            this.btnListDel.Click += new System.EventHandler(this.btnListDel_Click);
             // 
             // btnSave
             // 
@@ -406,8 +406,8 @@ namespace PcPhotoFrame
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "画像フォルダ設定";
             this.Load += new System.EventHandler(this.frmFolderSelect_Load);
-            this.gbExtention.ResumeLayout(false);
-            this.gbExtention.PerformLayout();
+            this.gbExtension.ResumeLayout(false);
+            this.gbExtension.PerformLayout();
             this.tab.ResumeLayout(false);
             this.tpAlbum.ResumeLayout(false);
             this.tpAlbum.PerformLayout();
@@ -420,7 +420,7 @@ namespace PcPhotoFrame
 
         #endregion
 
-        private System.Windows.Forms.GroupBox gbExtention;
+        private System.Windows.Forms.GroupBox gbExtension;
         private System.Windows.Forms.CheckBox chkPng;
         private System.Windows.Forms.CheckBox chkGif;
         private System.Windows.Forms.CheckBox chkBmp;
@@ -435,19 +435,19 @@ namespace PcPhotoFrame
         private System.Windows.Forms.TabPage tpPicture;
         private System.Windows.Forms.Button btnSaveAlbum;
         private System.Windows.Forms.CheckedListBox clbAlbumPicture;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblAlbumPicture;
         private System.Windows.Forms.Label lblAlbumList;
         private System.Windows.Forms.Button btnPictureDel;
-        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label lblDragDrop;
         private System.Windows.Forms.TextBox txtNmPictureList;
         private System.Windows.Forms.Label lblFolder;
-        private System.Windows.Forms.Label lblPicturePicture;
+        private System.Windows.Forms.Label lblPictureList;
         private System.Windows.Forms.Label lblNmPictureList;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.ProgressBar progress;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Button btnListClear;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btnListDel;
         private System.Windows.Forms.CheckBox chkTopMost;
 
     }

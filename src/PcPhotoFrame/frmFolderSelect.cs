@@ -274,16 +274,16 @@ namespace PcPhotoFrame
 
             // TopMost is turned off while the message box is shown and put back afterwards, so the
             // form cannot cover the dialog.
-            bool tmp = this.TopMost;
+            bool bTopMost = this.TopMost;
 
-            if (tmp)
+            if (bTopMost)
             {
                 this.TopMost = false;
             }
 
             MessageBox.Show("写真リストを保存しました。");
             
-            if (tmp)
+            if (bTopMost)
             {
                 this.TopMost = true;
             }
