@@ -33,7 +33,7 @@ namespace PcPhotoFrame
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.pic = new System.Windows.Forms.PictureBox();
             this.cms = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.MessagetoolStripTextBox = new System.Windows.Forms.ToolStripTextBox();
+            this.MessageToolStripTextBox = new System.Windows.Forms.ToolStripTextBox();
             this.AlbumStripComboBox = new System.Windows.Forms.ToolStripComboBox();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.StartToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -84,7 +84,7 @@ namespace PcPhotoFrame
             // cms
             // 
             this.cms.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MessagetoolStripTextBox,
+            this.MessageToolStripTextBox,
             this.AlbumStripComboBox,
             this.toolStripSeparator4,
             this.StartToolStripMenuItem,
@@ -104,16 +104,16 @@ namespace PcPhotoFrame
             this.cms.Name = "cms";
             this.cms.Size = new System.Drawing.Size(281, 349);
             // 
-            // MessagetoolStripTextBox
+            // MessageToolStripTextBox
             // 
-            this.MessagetoolStripTextBox.BackColor = System.Drawing.Color.PaleGoldenrod;
-            this.MessagetoolStripTextBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.MessagetoolStripTextBox.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.MessagetoolStripTextBox.ForeColor = System.Drawing.Color.Red;
-            this.MessagetoolStripTextBox.Name = "MessagetoolStripTextBox";
-            this.MessagetoolStripTextBox.ReadOnly = true;
-            this.MessagetoolStripTextBox.Size = new System.Drawing.Size(190, 25);
-            this.MessagetoolStripTextBox.Text = "↓アルバムを選択してください。";
+            this.MessageToolStripTextBox.BackColor = System.Drawing.Color.PaleGoldenrod;
+            this.MessageToolStripTextBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.MessageToolStripTextBox.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.MessageToolStripTextBox.ForeColor = System.Drawing.Color.Red;
+            this.MessageToolStripTextBox.Name = "MessageToolStripTextBox";
+            this.MessageToolStripTextBox.ReadOnly = true;
+            this.MessageToolStripTextBox.Size = new System.Drawing.Size(190, 25);
+            this.MessageToolStripTextBox.Text = "↓アルバムを選択してください。";
             // 
             // AlbumStripComboBox
             // 

@@ -41,7 +41,7 @@ namespace PcPhotoFrame
         private System.Windows.Forms.ToolStripMenuItem PanelStripMenuItem;
         private System.Windows.Forms.ToolStripComboBox AlbumStripComboBox;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.ToolStripTextBox MessagetoolStripTextBox;
+        private System.Windows.Forms.ToolStripTextBox MessageToolStripTextBox;
         private System.Windows.Forms.ToolStripMenuItem FavoriteListStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem PictureInfoToolStripMenuItem;
         private string m_strCurrentFile = null;           //画像ファイルパス
