@@ -524,9 +524,9 @@ namespace PcPhotoFrame
             sd.Add("HistoryCount", App.HistoryCount.ToString());
 
             //フォームの色
-            sd.Add("FormColorRed", Convert.ToInt32(BackColor.R).ToString());
-            sd.Add("FormColorGreen", Convert.ToInt32(BackColor.G).ToString());
-            sd.Add("FormColorBlue", Convert.ToInt32(BackColor.B).ToString());
+            sd.Add("FormColorRed", BackColor.R.ToString());
+            sd.Add("FormColorGreen", BackColor.G.ToString());
+            sd.Add("FormColorBlue", BackColor.B.ToString());
 
             // フォームの位置、サイズ情報
             sd.Add("FormPositionX", Location.X.ToString());
